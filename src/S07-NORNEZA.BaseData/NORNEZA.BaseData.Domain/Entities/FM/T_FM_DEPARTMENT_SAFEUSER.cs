@@ -1,0 +1,29 @@
+using NORNEZA.Infrastructure.Core;
+using System;
+using System.ComponentModel;
+
+namespace NORNEZA.BaseData.Domain.Entities.FM
+{
+    [Description("安全员表")]
+    public class T_FM_DEPARTMENT_SAFEUSER : MesEntityBase
+    {
+        #region Properies
+        [Description("部门ID"), FormFieldTable, FormFieldEdit, FormFieldQuery, DataFieldForeignKey("Nav_Department","Nav_SafeUser")]
+        public Guid? DEPARTMENT_ID { get; set; }
+        #region Navigate
+        [Description("导航：部门表")]
+        public virtual T_FM_DEPARTMENT Nav_Department { get; set; }
+        #endregion
+
+        [FormFieldQuery, FormFieldEdit, FormFieldTable]
+        [Description("用户ID"), DataFieldForeignKey("Nav_User")]
+        public Guid? USER_ID { get; set; }
+        #region Navigate
+        [Description("导航：用户信息")]
+        public virtual T_FM_USER Nav_User { get; set; }
+        #endregion
+        [Description("是否主要负责人")]
+        public bool IS_HEAD { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+namespace NORNEZA.BaseData.Domain.Enums
+{
+   public enum FMFileType
+    {
+        图片 = 0,
+        文件 = 1
+    }
+}

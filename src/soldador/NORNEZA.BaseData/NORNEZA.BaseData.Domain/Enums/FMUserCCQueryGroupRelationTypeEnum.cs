@@ -1,0 +1,8 @@
+namespace NORNEZA.BaseData.Domain.Enums
+{
+    public enum FMUserCCQueryGroupRelationTypeEnum
+    {
+        且,
+        或
+    }
+}

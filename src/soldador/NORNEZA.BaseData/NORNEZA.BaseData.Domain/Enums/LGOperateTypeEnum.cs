@@ -1,0 +1,8 @@
+namespace NORNEZA.BaseData.Domain.Enums
+{
+    public enum LGOperateTypeEnum
+    {
+        表单加载,
+        按钮点击
+    }
+}

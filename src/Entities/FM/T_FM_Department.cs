@@ -1,4 +1,4 @@
-using NORNEZA.BaseData.Domain.Enum.FM;
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Core;
 using Newtonsoft.Json;
 using System;

@@ -2,7 +2,7 @@ using NORNEZA.Infrastructure.Core;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.ComponentModel;
-using NORNEZA.BaseData.Domain.Enum.FM;
+using NORNEZA.BaseData.Domain.Enums;
 
 namespace NORNEZA.BaseData.Domain.Entities.FM
 {

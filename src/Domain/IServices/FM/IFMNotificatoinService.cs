@@ -4,7 +4,7 @@ using NORNEZA.BaseData.Domain.Enums;
 using System;
 using System.Collections.Generic;
 using NORNEZA.Infrastructure.Api;
-using NORNEZA.BaseData.Domain.ApiModel.SocketInfo;
+using static NORNEZA.BaseData.Domain.ApiModel.SocketInfo;
 
 namespace NORNEZA.BaseData.Domain.IServices.FM
 {

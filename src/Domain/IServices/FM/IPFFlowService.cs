@@ -4,10 +4,7 @@ using NORNEZA.BaseData.Domain.Entities;
 using NORNEZA.BaseData.Domain.Models;
 using NORNEZA.BaseData.Domain.QueryParam;
 using NORNEZA.BaseData.Domain.Repository.BaseLib;
-using NORNEZA.BaseData.Domain.Utility;
 using NORNEZA.Infrastructure.Api;
-using NORNEZA.Infrastructure.Core.Logs;
-using NORNEZA.Infrastructure.Utility.Data;
 using Newtonsoft.Json;
 using System;
 

@@ -1,4 +1,3 @@
-using NORNEZA.BaseData.Domain.Services;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Api;
 

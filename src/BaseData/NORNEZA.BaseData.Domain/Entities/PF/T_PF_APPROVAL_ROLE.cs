@@ -1,7 +1,6 @@
 using NORNEZA.BaseData.Domain.Entities;
 using NORNEZA.BaseData.Domain.Entities.PF;
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Utility.Linq;
 using System.Collections.Generic;
 using System.ComponentModel;
 

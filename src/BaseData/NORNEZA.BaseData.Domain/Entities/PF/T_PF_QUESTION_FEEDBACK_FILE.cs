@@ -1,6 +1,5 @@
 using NORNEZA.BaseData.Domain.Entities;
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Utility.Linq;
 using System;
 using System.ComponentModel;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Utility;
-using MES.BaseData.Domain.Common;
 namespace NORNEZA.BaseData.Domain.Entities
 {
     [IgnoreT4]

@@ -1,7 +1,6 @@
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;
-using MES.BaseData.Domain.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;
-using MES.BaseData.Domain.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

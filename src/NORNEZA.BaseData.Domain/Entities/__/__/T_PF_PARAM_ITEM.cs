@@ -1,10 +1,10 @@
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using NORNEZA.Infrastructure.Api;
-using MES.BaseData.Domain.Common;
 
 namespace NORNEZA.BaseData.Domain.Entities
 {
@@ -22,7 +22,7 @@ namespace NORNEZA.BaseData.Domain.Entities
         [Description("编号")]
 
         [CUnique(true)]
-        [CodeRule(false, (int)PFCodeRuleType.PARAM_ITEM)]
+        [CodeRule(false, (int)PFCodeRuleType.系统参数编码)]
         public string CODE { get; set; }
 
         /// <summary>

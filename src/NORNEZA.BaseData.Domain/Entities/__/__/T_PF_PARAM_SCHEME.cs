@@ -1,7 +1,7 @@
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;
-using MES.BaseData.Domain.Common;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -27,7 +27,7 @@ namespace NORNEZA.BaseData.Domain.Entities
         [Description("编号")]
 
         [CUnique(true)]
-        [CodeRule(false, (int)PFCodeRuleType.PARAM_SCHEME)]
+        [CodeRule(false, (int)PFCodeRuleType.参数模板编码)]
         public string CODE { get; set; }
 
         /// <summary>

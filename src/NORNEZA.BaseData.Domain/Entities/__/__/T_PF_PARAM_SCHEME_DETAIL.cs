@@ -3,7 +3,6 @@ using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;
 using System;
 using System.ComponentModel;
-using MES.BaseData.Domain.Common;
 
 namespace NORNEZA.BaseData.Domain.Entities
 {

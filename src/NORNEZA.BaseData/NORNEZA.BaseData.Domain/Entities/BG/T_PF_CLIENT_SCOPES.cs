@@ -1,5 +1,4 @@
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Core.EF;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;

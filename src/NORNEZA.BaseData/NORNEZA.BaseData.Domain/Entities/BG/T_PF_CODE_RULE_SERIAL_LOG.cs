@@ -1,6 +1,6 @@
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Core.EF;
 using NORNEZA.Infrastructure.Utility;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
 using NORNEZA.BaseData.Domain.Entities.OP;
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Core.EF;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

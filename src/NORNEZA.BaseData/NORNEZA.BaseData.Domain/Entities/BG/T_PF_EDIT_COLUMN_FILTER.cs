@@ -1,6 +1,5 @@
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Core.EF;
 using NORNEZA.Infrastructure.Utility;
 using System;
 using System.ComponentModel;

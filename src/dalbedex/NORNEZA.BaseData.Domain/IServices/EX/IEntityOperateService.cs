@@ -1,4 +1,5 @@
 using NORNEZA.BaseData.Domain.ApiModel;
+using NORNEZA.BaseData.Domain.ApiModel.PF;
 using NORNEZA.BaseData.Domain.Entities;
 using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Api;

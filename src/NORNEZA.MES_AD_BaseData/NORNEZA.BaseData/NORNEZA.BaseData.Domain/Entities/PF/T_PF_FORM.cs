@@ -1,4 +1,4 @@
-using NORNEZA.BaseData.Domain.Enums.BD;
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;

@@ -1,8 +1,7 @@
 using System;
 using System.ComponentModel;
 using NORNEZA.BaseData.Domain.Entities.BD;
-using NORNEZA.BaseData.Domain.Globals.Resource.CommonMethods;
-using NORNEZA.BaseData.Domain.Globals.Resource.Enums;
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;

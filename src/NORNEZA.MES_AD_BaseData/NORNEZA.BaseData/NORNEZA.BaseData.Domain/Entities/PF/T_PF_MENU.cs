@@ -1,8 +1,5 @@
-using NORNEZA.BaseData.Domain.Enums.FM;
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.BaseData.Domain.Enums.PF;
-using NORNEZA.BaseData.Domain.Globals.Resource.CommonMethods;
-using NORNEZA.BaseData.Domain.Globals.Resource.Enums;
-using NORNEZA.BaseData.Domain.Utils;
 using NORNEZA.Infrastructure.Api;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;

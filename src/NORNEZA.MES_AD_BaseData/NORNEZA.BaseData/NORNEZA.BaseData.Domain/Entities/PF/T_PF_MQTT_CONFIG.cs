@@ -1,7 +1,5 @@
 using NORNEZA.BaseData.Domain.Enums.PF;
-using NORNEZA.BaseData.Domain.Globals.Resource.CommonMethods;
-using NORNEZA.BaseData.Domain.Globals.Resource.Enums;
-using NORNEZA.BaseData.Domain.Utils;
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Core;
 using NORNEZA.Infrastructure.Utility;
 using System;

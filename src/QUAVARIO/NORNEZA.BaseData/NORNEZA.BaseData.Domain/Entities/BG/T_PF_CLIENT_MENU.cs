@@ -1,5 +1,5 @@
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.Infrastructure.Core;
-using NORNEZA.Infrastructure.Core.EF;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;

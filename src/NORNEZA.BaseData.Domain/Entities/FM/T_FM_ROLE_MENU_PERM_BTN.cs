@@ -1,0 +1,13 @@
+using NORNEZA.Infrastructure.Core;
+using System.ComponentModel;
+
+namespace NORNEZA.BaseData.Domain.Entities.FM
+{
+    /// <summary>
+    /// 角色菜单权限按钮表
+    /// </summary>
+    [Description("角色菜单权限按钮表")]
+    public class T_FM_ROLE_MENU_PERM_BTN : MesEntityBase
+    {
+    }
+}

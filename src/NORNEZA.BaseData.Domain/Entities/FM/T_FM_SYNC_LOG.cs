@@ -1,0 +1,13 @@
+using NORNEZA.Infrastructure.Core;
+using System.ComponentModel;
+
+namespace NORNEZA.BaseData.Domain.Entities.FM
+{
+    /// <summary>
+    /// 同步日志表
+    /// </summary>
+    [Description("同步日志表")]
+    public class T_FM_SYNC_LOG : MesEntityBase
+    {
+    }
+}

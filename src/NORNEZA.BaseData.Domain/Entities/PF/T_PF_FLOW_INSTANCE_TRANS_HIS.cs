@@ -1,0 +1,13 @@
+using NORNEZA.Infrastructure.Core;
+using System.ComponentModel;
+
+namespace NORNEZA.BaseData.Domain.Entities
+{
+    /// <summary>
+    /// 流程实例流转历史表
+    /// </summary>
+    [Description("流程实例流转历史表")]
+    public class T_PF_FLOW_INSTANCE_TRANS_HIS : MesEntityBase
+    {
+    }
+}

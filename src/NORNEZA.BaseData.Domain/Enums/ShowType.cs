@@ -1,0 +1,9 @@
+namespace NORNEZA.BaseData.Domain.Enums
+{
+    /// <summary>
+    /// 子表显示方式
+    /// </summary>
+    public enum ShowType
+    {
+    }
+}

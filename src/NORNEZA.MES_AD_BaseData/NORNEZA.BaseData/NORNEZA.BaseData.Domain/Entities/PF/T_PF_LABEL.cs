@@ -12,7 +12,7 @@ namespace NORNEZA.BaseData.Domain.Entities
         {
             LANGUAGE = "zh_CN";
         }
-        public T_PF_LABEL(string TABEL_NAME, string FIELD_NAME, string LABEL)
+        public T_PF_LABEL(string TABEL_NAME, string FIELD_NAME, string LABEL) : this()
         {
             this.TABEL_NAME = TABEL_NAME;
             this.FIELD_NAME = FIELD_NAME;

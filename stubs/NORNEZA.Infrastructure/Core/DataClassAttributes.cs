@@ -42,7 +42,7 @@ namespace NORNEZA.Infrastructure.Core
         public RedisAttribute(string keyField, params string[] fields)
         {
             KeyField = keyField;
-            Fields = fields ?? new string[0];
+            Fields = fields;
         }
     }
 

@@ -115,7 +115,7 @@ namespace NORNEZA.Infrastructure.Core
     }
 
     /// <summary>
-    /// 值在组织内唯一的字段
+    /// 值唯一的字段
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
     public class CUniqueAttribute : Attribute

@@ -98,8 +98,11 @@ namespace NORNEZA.Infrastructure.Core
 
         /// <param name="navigationName">导航属性名；也可写成“本方导航,对方导航”</param>
         public DataFieldForeignKeyAttribute(string navigationName, bool flag)
-            : this(navigationName.Split(',')[0], navigationName.Contains(',') ? navigationName.Split(',')[1] : null, flag)
         {
+            var names = navigationName.Split(',');
+            NavigationName = names[0];
+            OtherNavigationName = names.Length > 1 ? names[1] : null;
+            Flag = flag;
         }
 
         public DataFieldForeignKeyAttribute(string navigationName, string otherNavigationName) : this(navigationName, otherNavigationName, true)

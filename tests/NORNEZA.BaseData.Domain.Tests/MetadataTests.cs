@@ -58,6 +58,11 @@ namespace NORNEZA.BaseData.Domain.Tests
             var user = Attr<DataFieldForeignKeyAttribute>(typeof(T_FM_USER), nameof(T_FM_USER.APPROVE_ROLE_ID));
             Assert.Equal(nameof(T_FM_USER.Nav_ApproveRole), user.NavigationName);
             Assert.Null(user.OtherNavigationName);
+
+            // 首页HMI与上部分图片各自连到自己的导航
+            var config = typeof(T_FM_BASE_CONFIG);
+            Assert.Equal(nameof(T_FM_BASE_CONFIG.Nav_HomeHmi), Attr<DataFieldForeignKeyAttribute>(config, nameof(T_FM_BASE_CONFIG.HOME_HMI_ID)).NavigationName);
+            Assert.Equal(nameof(T_FM_BASE_CONFIG.Nav_TopPicture), Attr<DataFieldForeignKeyAttribute>(config, nameof(T_FM_BASE_CONFIG.T0P_PICTURE_ID)).NavigationName);
         }
 
         [Fact]
@@ -108,6 +113,18 @@ namespace NORNEZA.BaseData.Domain.Tests
             var control = typeof(PFColumnControlTypeEnum).GetField(nameof(PFColumnControlTypeEnum.布尔文本));
             Assert.Equal(1, control.GetCustomAttribute<EnumSortIndexAttribute>().SortIndex);
             Assert.Equal(101, (int)PFColumnControlTypeEnum.布尔文本);
+
+            // 存下的日志类型值读回时只对应一个成员
+            var logTypes = Enum.GetValues<PFSysLogTypeEnum>();
+            Assert.Equal(logTypes.Length, logTypes.Distinct().Count());
+        }
+
+        [Fact]
+        public void NotificationTypeColumnsNameTheirOwnEnums()
+        {
+            var notification = typeof(T_FM_NOTIFICATION);
+            Assert.Equal(nameof(FMNotificationTypeEnum), Attr<EnumNameAttribute>(notification, nameof(T_FM_NOTIFICATION.NOTIFICATION_TYPE)).EnumTypeName);
+            Assert.Equal(nameof(FMNotificationClientTypeEnum), Attr<EnumNameAttribute>(notification, nameof(T_FM_NOTIFICATION.NOTIFICATION_CLIENT_TYPE)).EnumTypeName);
         }
 
         /// <summary>

@@ -255,8 +255,8 @@ namespace NORNEZA.BaseData.Domain.Entities.FM
         /// <summary>
         /// 首页HMI
         /// </summary>
-        [DataFieldForeignKey("Nav_HMI", false)]
-        [Description("电流/电压")]
+        [DataFieldForeignKey("Nav_HomeHmi", false)]
+        [Description("首页HMI")]
         public Guid? HOME_HMI_ID { get; set; }
         /// <summary>
         /// 导航属性：首页HMI
@@ -308,6 +308,7 @@ namespace NORNEZA.BaseData.Domain.Entities.FM
         /// <summary>
         /// 数字孪生的上部分
         /// </summary>
+        [DataFieldForeignKey("Nav_TopPicture", false)]
         [FormFieldEdit]
         [Description("上部分图片")]
         public Guid? T0P_PICTURE_ID { get; set; }

@@ -50,7 +50,7 @@ namespace NORNEZA.BaseData.Domain.Enums
         RiskInsert = 40,
 
         [Description("审批状态未更新")]
-        ExceptionApproveStatus = 40,
+        ExceptionApproveStatus = 50,
 
         [Description("公共方法添加")]
         Common = 60,

@@ -29,14 +29,14 @@ namespace NORNEZA.BaseData.Domain.Entities.FM
         /// 通知公告类型
         /// </summary>
         [Description("通知公告类型")]
-        [EnumName("FMNotificationClientTypeEnum")]
+        [EnumName("FMNotificationTypeEnum")]
         public int NOTIFICATION_TYPE { get; set; }
 
         /// <summary>
         /// 通知公告平台类型
         /// </summary>
         [Description("通知公告平台类型")]
-        [EnumName("FMNotificationTypeEnum")]
+        [EnumName("FMNotificationClientTypeEnum")]
         public int NOTIFICATION_CLIENT_TYPE { get; set; }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using NORNEZA.BaseData.Domain.Enums;
 using NORNEZA.BaseData.Domain.Enums.PF;
 using NORNEZA.Infrastructure.Core;
 using Newtonsoft.Json;
@@ -36,7 +37,7 @@ namespace NORNEZA.BaseData.Domain.Entities
         /// <summary>
         /// 编码
         /// </summary>
-        [CodeRule(1)]
+        [CodeRule((int)PFCodeRuleType.审批流编码)]
         public string Code { get; set; }
 
         /// <summary>

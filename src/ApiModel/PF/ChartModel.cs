@@ -68,7 +68,7 @@ namespace NORNEZA.BaseData.Domain.ApiModel.PF
 
         public string Key { get; set; }
 
-        public int ChartType { get; set; } = 1;
+        public int ChartType { get; set; } = (int)PFChartTypeEnum.bar;
 
         public string Type
         {
